@@ -79,7 +79,7 @@ namespace PDFXEdit {
 		/// An nFlags value of 0 keeps the default behaviour.
 		/// </summary>
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		void SetContent([In(), MarshalAs(UnmanagedType.Interface)] IPXC_Content pContent, [In(), ComAliasName("PDFXEdit.ULONG_T")] uint nFlags=((uint)(0)));
+		void SetContent([In(), MarshalAs(UnmanagedType.Interface)] IPXC_Content pContent, [In(), ComAliasName("PDFXEdit.ULONG_T")] uint nFlags=0);
 	}
 	
 	[ComImport()]
@@ -131,7 +131,7 @@ namespace PDFXEdit {
 		/// </summary>
 		[DispId(0x60020004)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		void Remove([In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nCount=((uint)(1)));
+		void Remove([In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nCount=1);
 		
 		/// <summary>
 		/// Removes by item reference instead of by position.
@@ -145,7 +145,7 @@ namespace PDFXEdit {
 		/// </summary>
 		[DispId(0x60020006)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		void Insert([In()] [MarshalAs(UnmanagedType.Interface)] IPXC_PolygonSrcF pItem, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex=((uint)(0xFFFFFFFF)));
+		void Insert([In()] [MarshalAs(UnmanagedType.Interface)] IPXC_PolygonSrcF pItem, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex=0xFFFFFFFF);
 		
 		/// <summary>
 		/// Returns a signed int, unlike the uint indexes used elsewhere, so a not-found result can
@@ -161,7 +161,7 @@ namespace PDFXEdit {
 		/// </summary>
 		[DispId(0x60020008)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		void InsertFrom([In()] [MarshalAs(UnmanagedType.Interface)] IPXC_PolyPolygonSrcF pSrc, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nStartSrcIndex=((uint)(0)), [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nSrcItemsCount=((uint)(0xFFFFFFFF)), [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nDstIndex=((uint)(0xFFFFFFFF)));
+		void InsertFrom([In()] [MarshalAs(UnmanagedType.Interface)] IPXC_PolyPolygonSrcF pSrc, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nStartSrcIndex=0, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nSrcItemsCount=0xFFFFFFFF, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nDstIndex=0xFFFFFFFF);
 		
 		/// <summary>
 		/// Replaces the whole content of this list with the contents of pSrc, unlike InsertFrom,
@@ -219,7 +219,7 @@ namespace PDFXEdit {
 		
 		[DispId(0x60020004)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		void Remove([In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nCount=((uint)(1)));
+		void Remove([In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nCount=1);
 		
 		/// <summary>
 		/// Copies nCount points starting at the referenced element, so the ref must point at the
@@ -228,7 +228,7 @@ namespace PDFXEdit {
 		/// </summary>
 		[DispId(0x60020005)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		void Insert([In()] ref PXC_PointF stItems, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nCount=((uint)(1)), [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex=((uint)(0xFFFFFFFF)));
+		void Insert([In()] ref PXC_PointF stItems, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nCount=1, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex=0xFFFFFFFF);
 		
 		/// <summary>
 		/// With the defaults, every point of pSrc from nStartSrcIndex on is appended to the end of
@@ -236,7 +236,7 @@ namespace PDFXEdit {
 		/// </summary>
 		[DispId(0x60020006)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		void InsertFrom([In()] [MarshalAs(UnmanagedType.Interface)] IPXC_PolygonSrcF pSrc, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nStartSrcIndex=((uint)(0)), [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nSrcItemsCount=((uint)(0xFFFFFFFF)), [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nDstIndex=((uint)(0xFFFFFFFF)));
+		void InsertFrom([In()] [MarshalAs(UnmanagedType.Interface)] IPXC_PolygonSrcF pSrc, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nStartSrcIndex=0, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nSrcItemsCount=0xFFFFFFFF, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nDstIndex=0xFFFFFFFF);
 		
 		[DispId(0x60020007)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -282,7 +282,7 @@ namespace PDFXEdit {
 		
 		[DispId(0x60020004)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		void Remove([In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nCount=((uint)(1)));
+		void Remove([In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nCount=1);
 		
 		/// <summary>
 		/// Reads nCount contiguous PXC_QuadF values starting at stItems, so passing a single local
@@ -290,11 +290,11 @@ namespace PDFXEdit {
 		/// </summary>
 		[DispId(0x60020005)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		void Insert([In()] ref PXC_QuadF stItems, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nCount=((uint)(1)), [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex=((uint)(0xFFFFFFFF)));
+		void Insert([In()] ref PXC_QuadF stItems, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nCount=1, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex=0xFFFFFFFF);
 		
 		[DispId(0x60020006)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		void InsertFrom([In()] [MarshalAs(UnmanagedType.Interface)] IPXC_QuadsF pSrc, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nStartSrcIndex=((uint)(0)), [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nSrcItemsCount=((uint)(0xFFFFFFFF)), [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nDstIndex=((uint)(0xFFFFFFFF)));
+		void InsertFrom([In()] [MarshalAs(UnmanagedType.Interface)] IPXC_QuadsF pSrc, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nStartSrcIndex=0, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nSrcItemsCount=0xFFFFFFFF, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nDstIndex=0xFFFFFFFF);
 		
 		[DispId(0x60020007)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -340,7 +340,7 @@ namespace PDFXEdit {
 		
 		[DispId(0x60020004)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		void Remove([In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nCount=((uint)(1)));
+		void Remove([In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nCount=1);
 		
 		/// <summary>
 		/// Takes nCount contiguous PXC_Rect values beginning at stItems; the default nIndex of
@@ -348,11 +348,11 @@ namespace PDFXEdit {
 		/// </summary>
 		[DispId(0x60020005)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		void Insert([In()] ref PXC_Rect stItems, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nCount=((uint)(1)), [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex=((uint)(0xFFFFFFFF)));
+		void Insert([In()] ref PXC_Rect stItems, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nCount=1, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex=0xFFFFFFFF);
 		
 		[DispId(0x60020006)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		void InsertFrom([In()] [MarshalAs(UnmanagedType.Interface)] IPXC_Rects pSrc, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nStartSrcIndex=((uint)(0)), [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nSrcItemsCount=((uint)(0xFFFFFFFF)), [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nDstIndex=((uint)(0xFFFFFFFF)));
+		void InsertFrom([In()] [MarshalAs(UnmanagedType.Interface)] IPXC_Rects pSrc, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nStartSrcIndex=0, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nSrcItemsCount=0xFFFFFFFF, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nDstIndex=0xFFFFFFFF);
 		
 		[DispId(0x60020007)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -398,7 +398,7 @@ namespace PDFXEdit {
 		
 		[DispId(0x60020004)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		void Remove([In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nCount=((uint)(1)));
+		void Remove([In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nCount=1);
 		
 		/// <summary>
 		/// Takes nCount contiguous PXC_RectF values beginning at stItems; the default nIndex of
@@ -406,11 +406,11 @@ namespace PDFXEdit {
 		/// </summary>
 		[DispId(0x60020005)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		void Insert([In()] ref PXC_RectF stItems, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nCount=((uint)(1)), [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex=((uint)(0xFFFFFFFF)));
+		void Insert([In()] ref PXC_RectF stItems, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nCount=1, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nIndex=0xFFFFFFFF);
 		
 		[DispId(0x60020006)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		void InsertFrom([In()] [MarshalAs(UnmanagedType.Interface)] IPXC_RectsF pSrc, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nStartSrcIndex=((uint)(0)), [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nSrcItemsCount=((uint)(0xFFFFFFFF)), [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nDstIndex=((uint)(0xFFFFFFFF)));
+		void InsertFrom([In()] [MarshalAs(UnmanagedType.Interface)] IPXC_RectsF pSrc, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nStartSrcIndex=0, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nSrcItemsCount=0xFFFFFFFF, [In()] [ComAliasName("PDFXEdit.ULONG_T")] uint nDstIndex=0xFFFFFFFF);
 		
 		[DispId(0x60020007)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
