@@ -6,12 +6,12 @@ namespace PDFXEdit
 
     /// <summary>
     /// COM interface imported by GUID; members must stay in this exact order because calls go
-    /// through the vtable (InterfaceType 1 is IUnknown-based), not by name or DispId.
+    /// through the vtable (the interface is IUnknown-based), not by name or DispId.
     /// </summary>
     [ComImport()]
     [Guid("B3F3DF4D-DE1E-472A-A6FC-843FEDC7C4F2")]
-    [TypeLibType((short)0x80)]
-    [InterfaceType((short)1)]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IIXC_MatrixFilterDefinition
     {
         
